@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Microsoft.Practices.Unity;
+using Unity;
 using AspenTech.Visualisation.CommonShell;
 using AspenTech.AspenFeedstockAssayManager.UI.Infrastructure;
 using AspenTech.AspenFeedstockAssayManager.BasicScreens;
