@@ -12,9 +12,9 @@ namespace MELMENIA.Tests
         public void HostLoadsModuleAndResolvesPlugInByManifestKey()
         {
             var container = new UnityContainer();
-            container.RegisterType<IEventAggregator, EventAggregator>();
-            container.RegisterType<IScreenFactoryCatalog, ScreenFactoryCatalog>();
-            container.RegisterType<ICommonShellViewRegistry, CommonShellViewRegistry>();
+            container.RegisterSingleton<IEventAggregator, EventAggregator>();
+            container.RegisterSingleton<IScreenFactoryCatalog, ScreenFactoryCatalog>();
+            container.RegisterSingleton<ICommonShellViewRegistry, CommonShellViewRegistry>();
 
             container.Resolve<Module>().Initialize();
             var plugIn = container.Resolve<IAfamPlugIn>(new AfamPlugInRegister().PlugInRegisterKey);
