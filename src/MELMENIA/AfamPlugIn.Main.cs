@@ -55,19 +55,18 @@ namespace MELMENIA
 
     public override IEnumerable<IAfamPlugInCommand> GetUICommandList()
     {
-      string tooltip_des = "RENVEREX MC ADDON";
       var uiCommandList = new List<IAfamPlugInCommand>();
-            var updateActionCommand = new AfamPlugInCommand
+            var rippAddOnCommand = new AfamPlugInCommand
             {
                 TabItemName = "AFAMTabHome",
                 GroupItemName = "MolecularMethods",
                 ControlItemName = "RIPPADDON",
                 ImplementCommand = StartRIPPADDONCommand,
                 Size = RibbonControlSize.Large, // button size
-                sToolTip = tooltip_des,
+                sToolTip = "RENVEREX MC ADDON",
                 Image = new BitmapImage(new Uri("pack://application:,,,/MELMENIA;component/Image/renverex.png" , UriKind.Absolute))
             };
-      uiCommandList.Add(updateActionCommand);
+      uiCommandList.Add(rippAddOnCommand);
 
              
 
@@ -83,17 +82,17 @@ namespace MELMENIA
 
     public void InitializeCommands( )
     {
-            StartRIPPADDONCommand = new DelegateCommand<object>(ExecuteStartAssayConverterCommand, CanExecuteStartAssayConverterCommand);
+            StartRIPPADDONCommand = new DelegateCommand<object>(ExecuteStartRIPPADDONCommand, CanExecuteStartRIPPADDONCommand);
 
 
             }
 
-    private void ExecuteStartAssayConverterCommand(object args)
+    private void ExecuteStartRIPPADDONCommand(object args)
     {
-            var MC = new AdvancedAnalyticalControl();
-            UnityContainer.BuildUp<AdvancedAnalyticalControl>(MC);
+            var dialog = new AdvancedAnalyticalControl();
+            UnityContainer.BuildUp(dialog);
 
-            MC.ShowDialog();
+            dialog.ShowDialog();
 
 
 
@@ -102,7 +101,7 @@ namespace MELMENIA
 
     }
 
-    private bool CanExecuteStartAssayConverterCommand(object args)
+    private bool CanExecuteStartRIPPADDONCommand(object args)
     {
      return true;
     }
