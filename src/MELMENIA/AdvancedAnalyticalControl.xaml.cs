@@ -28,7 +28,7 @@ namespace MELMENIA
 
         #endregion
 
-        #region IUnityContainer medthods
+        #region IUnityContainer methods
 
         [Dependency]
         public IUnityContainer UnityContainer
@@ -58,8 +58,8 @@ namespace MELMENIA
                         var viewmodel = view.ViewModel as IAfamViewModel;
                         if (string.Equals(viewmodel.Type, "AFAMMolecularCharacterizationViewModel"))
                         {
-                            var charactvm = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
-                            charactvm.LoadFilesCommand.Execute(null);
+                            var advancedDataViewModel = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
+                            advancedDataViewModel.LoadFilesCommand.Execute(null);
                         }
                     }
 
@@ -111,8 +111,8 @@ namespace MELMENIA
                         var viewmodel = view.ViewModel as IAfamViewModel;
                         if (string.Equals(viewmodel.Type, "AFAMMolecularCharacterizationViewModel"))
                         {
-                            var charactvm = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
-                            return charactvm.GenerateProfileCommand.CanExecute(null);
+                            var advancedDataViewModel = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
+                            return advancedDataViewModel.GenerateProfileCommand.CanExecute(null);
                         }
                     }
 
@@ -136,8 +136,8 @@ namespace MELMENIA
                         var viewmodel = view.ViewModel as IAfamViewModel;
                         if (string.Equals(viewmodel.Type, "AFAMMolecularCharacterizationViewModel"))
                         {
-                            var charactvm = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
-                            charactvm.GenerateProfileCommand.Execute(null);
+                            var advancedDataViewModel = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
+                            advancedDataViewModel.GenerateProfileCommand.Execute(null);
                         }
                     }
 
@@ -162,8 +162,8 @@ namespace MELMENIA
                         var viewmodel = view.ViewModel as IAfamViewModel;
                         if (string.Equals(viewmodel.Type, "AFAMMolecularCharacterizationViewModel"))
                         {
-                            var charactvm = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
-                            charactvm.ReloadAdvancedFilesCommand.Execute(null);
+                            var advancedDataViewModel = viewmodel.GetChildByType("AFAMAdvancedAnalyticalDataViewModel") as AFAMAdvancedAnalyticalDataViewModel;
+                            advancedDataViewModel.ReloadAdvancedFilesCommand.Execute(null);
                         }
                     }
 
